@@ -1,0 +1,228 @@
+// Plain stand-in for the rest of the PDF engine that Module1 belongs to. That engine is not
+// rebuilt: these are only the types and functions that Module1 names (../shared/engine-gaps.md),
+// as empty structs, enums with the members Module1 uses, and functions that do nothing real.
+// PDF reading itself goes through PdfPig (001_part/src/PdfToTextConverter.cs).
+using ralnorio;
+
+namespace ralnorio
+{
+	internal enum bv
+	{
+		GoTo, GoToRemote, Launch, Uri, Named, Movie, JavaScript
+	}
+
+	internal enum ᜟ
+	{
+		Weird, Jbig2, Jpx, AsciiHex, Ascii85, Lzw, RunLength, CcittFax, Dct, Flate
+	}
+
+	internal enum ᜠ
+	{
+	}
+
+	internal enum ᜣ
+	{
+		DeviceGray, CalGray, DeviceRgb, CalRgb, DeviceCmyk, Lab, IccBased, Indexed, Separation, DeviceN, Pattern
+	}
+
+	internal enum ឥ
+	{
+		I1, I2, I3, I4, I5, I6, I7, I8, I9
+	}
+
+	internal enum ឦ
+	{
+	}
+
+	internal enum ᠾ
+	{
+		Sampled, Exponential, Stitching, PostScript
+	}
+
+	internal struct aa { }
+	internal struct ab { }
+	internal struct ac { }
+	internal struct ae { }
+	internal struct aj { }
+	internal struct ak { }
+	internal struct al { }
+	internal struct an { }
+	internal struct ap { }
+	internal struct bc { }
+	internal struct bz { }
+	internal struct ca { }
+	internal struct cb { }
+	internal struct cc { }
+	internal struct cd { }
+	internal struct cg { }
+	internal struct ch { }
+	internal struct ci { }
+	internal struct cn { }
+	internal struct cr { }
+	internal struct o { }
+	internal struct p { }
+	internal struct q { }
+	internal struct r { }
+	internal struct s { }
+	internal struct t { }
+	internal struct u { }
+	internal struct v { }
+	internal struct w { }
+	internal struct x { }
+	internal struct y { }
+	internal struct z { }
+	internal struct ᜄ { }
+	internal struct ᜊ { }
+	internal struct ᜦ { }
+	internal struct ᜧ { }
+	internal struct ᜨ { }
+	internal struct ᜩ { }
+	internal struct ᜫ { }
+	internal struct ᜭ { }
+	internal struct ᜯ { }
+	internal struct ᝀ { }
+	internal struct ᝁ { }
+	internal struct ᝂ { }
+	internal struct ᝄ { }
+	internal struct ᝅ { }
+	internal struct ᝆ { }
+	internal struct ᝈ { }
+	internal struct ᝉ { }
+	internal struct ᝊ { }
+	internal struct ᝋ { }
+	internal struct ᝌ { }
+	internal struct ᝍ { }
+	internal struct ᝐ { }
+	internal struct ᝠ { }
+	internal struct ᝡ { }
+	internal struct ᝢ { }
+	internal struct ᝤ { }
+	internal struct ᝥ { }
+	internal struct ᝩ { }
+	internal struct ᝪ { }
+	internal struct ᝫ { }
+	internal struct ᝬ { }
+	internal struct ᝮ { }
+	internal struct ᝰ { }
+	internal struct ភ { }
+	internal struct វ { }
+	internal struct ស { }
+	internal struct ហ { }
+	internal struct ឰ { }
+	internal struct ឱ { }
+	internal struct ឳ { }
+	internal struct ᠿ { }
+	internal struct ᡄ { }
+	internal struct ᡆ { }
+	internal struct ᡇ { }
+	internal struct ᡈ { }
+	internal struct ᡝ { }
+	internal struct ᡭ { }
+}
+
+internal partial class Module1
+{
+	internal unsafe static void ᜁ(o* self)
+	{
+	}
+
+	internal unsafe static void ᜁ(bc* self)
+	{
+	}
+
+	internal unsafe static void ᜀ(y* self)
+	{
+	}
+
+	internal unsafe static z* ᜁ(z* self)
+	{
+		return self;
+	}
+
+	internal unsafe static ᝀ* ᜀ(ᝀ* self, ᝀ* other)
+	{
+		*self = *other;
+		return self;
+	}
+
+	internal unsafe static ᝅ* ᜀ(ᝅ* self, ᝅ* other)
+	{
+		*self = *other;
+		return self;
+	}
+
+	internal unsafe static ᝍ* ᜀ(ᝍ* self, ᝍ* other)
+	{
+		*self = *other;
+		return self;
+	}
+
+	internal unsafe static ᜫ* ᜀ(ᜫ* self, ᜫ* other)
+	{
+		*self = *other;
+		return self;
+	}
+
+	internal unsafe static q* ᜀ(q* self, q* other)
+	{
+		*self = *other;
+		return self;
+	}
+
+	internal unsafe static r* ᜀ(r* self, r* other)
+	{
+		*self = *other;
+		return self;
+	}
+
+	internal unsafe static s* ᜀ(s* self, s* other)
+	{
+		*self = *other;
+		return self;
+	}
+
+	internal unsafe static ᝈ* ᜀ(ᝈ* self, ᝈ* other)
+	{
+		*self = *other;
+		return self;
+	}
+
+	internal unsafe static ᝠ* ᜀ(ᝠ* self, ᝠ* other)
+	{
+		*self = *other;
+		return self;
+	}
+
+	internal unsafe static ᡄ* ᜀ(ᡄ* self, uint flags, ᡄ* other)
+	{
+		*self = *other;
+		return self;
+	}
+
+	internal unsafe static void ᜀ(x* self, byte* data, int length)
+	{
+	}
+
+	internal unsafe static void ᜂ(ឳ* self)
+	{
+	}
+
+	internal unsafe static void ᜄ(ឳ* self)
+	{
+	}
+
+	internal unsafe static int ᜁ(ស* first, ស* second)
+	{
+		return 0;
+	}
+
+	internal unsafe static int ᜂ(ស* first, ស* second)
+	{
+		return 0;
+	}
+
+	internal unsafe static int ᜊ(ᝉ* self)
+	{
+		return -1;
+	}
+}
