@@ -139,55 +139,8 @@ internal partial class Module1
 		return self;
 	}
 
-	internal unsafe static ᝀ* ᜀ(ᝀ* self, ᝀ* other)
-	{
-		*self = *other;
-		return self;
-	}
-
-	internal unsafe static ᝅ* ᜀ(ᝅ* self, ᝅ* other)
-	{
-		*self = *other;
-		return self;
-	}
-
-	internal unsafe static ᝍ* ᜀ(ᝍ* self, ᝍ* other)
-	{
-		*self = *other;
-		return self;
-	}
-
-	internal unsafe static ᜫ* ᜀ(ᜫ* self, ᜫ* other)
-	{
-		*self = *other;
-		return self;
-	}
-
-	internal unsafe static q* ᜀ(q* self, q* other)
-	{
-		*self = *other;
-		return self;
-	}
-
-	internal unsafe static r* ᜀ(r* self, r* other)
-	{
-		*self = *other;
-		return self;
-	}
-
-	internal unsafe static s* ᜀ(s* self, s* other)
-	{
-		*self = *other;
-		return self;
-	}
-
-	internal unsafe static ᝈ* ᜀ(ᝈ* self, ᝈ* other)
-	{
-		*self = *other;
-		return self;
-	}
-
-	internal unsafe static ᝠ* ᜀ(ᝠ* self, ᝠ* other)
+	// The copy constructor of each type that Module1's Copy helpers copy.
+	internal unsafe static T* ᜀ<T>(T* self, T* other) where T : unmanaged
 	{
 		*self = *other;
 		return self;
