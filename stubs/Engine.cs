@@ -6,26 +6,26 @@ using ralnorio;
 
 namespace ralnorio
 {
-	internal enum bv
+	internal enum ActionKind
 	{
 		GoTo, GoToRemote, Launch, Uri, Named, Movie, JavaScript
 	}
 
-	internal enum ᜟ
+	internal enum StreamKind
 	{
 		Weird, Jbig2, Jpx, AsciiHex, Ascii85, Lzw, RunLength, CcittFax, Dct, Flate
 	}
 
-	internal enum ᜠ
+	internal enum ImageColorSpaceMode
 	{
 	}
 
-	internal enum ᜣ
+	internal enum ColorSpaceMode
 	{
 		DeviceGray, CalGray, DeviceRgb, CalRgb, DeviceCmyk, Lab, IccBased, Indexed, Separation, DeviceN, Pattern
 	}
 
-	internal enum ឥ
+	internal enum ArgumentKind
 	{
 		I1, I2, I3, I4, I5, I6, I7, I8, I9
 	}
@@ -34,7 +34,7 @@ namespace ralnorio
 	{
 	}
 
-	internal enum ᠾ
+	internal enum FunctionType
 	{
 		Sampled, Exponential, Stitching, PostScript
 	}

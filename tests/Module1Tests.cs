@@ -36,9 +36,9 @@ public unsafe class Module1Tests
 		for (int i = 0; i < kinds.Length; i++)
 		{
 			tag = kinds[i];
-			Assert.Equal(i7[i], Module1.CheckType(null, obj, ឥ.I7));
-			Assert.Equal(i8[i], Module1.CheckType(null, obj, ឥ.I8));
-			Assert.Equal(0, Module1.CheckType(null, obj, ឥ.I9));
+			Assert.Equal(i7[i], Module1.CheckType(null, obj, ArgumentKind.I7));
+			Assert.Equal(i8[i], Module1.CheckType(null, obj, ArgumentKind.I8));
+			Assert.Equal(0, Module1.CheckType(null, obj, ArgumentKind.I9));
 		}
 	}
 

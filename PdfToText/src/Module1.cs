@@ -364,13 +364,13 @@ internal partial class Module1
 		return 0;
 	}
 
-	internal unsafe static void GetImageParams(ᜩ* self, int* bitsPerComponent, ᜠ* colorSpaceMode)
+	internal unsafe static void GetImageParams(ᜩ* self, int* bitsPerComponent, ImageColorSpaceMode* colorSpaceMode)
 	{
 	}
 
-	internal unsafe static ᜟ GetStreamKind(cr* self)
+	internal unsafe static StreamKind GetStreamKind(cr* self)
 	{
-		return ᜟ.Weird;
+		return StreamKind.Weird;
 	}
 
 	internal unsafe static ᜩ* AsStream(cr* self)
@@ -623,36 +623,36 @@ internal partial class Module1
 	/// accepts a name (4) as well as a dictionary (7), and I8 accepts an int, a real or a name. I9
 	/// and unknown kinds never match.
 	/// </summary>
-	internal unsafe static int CheckType(ឳ* self, ᜦ* obj, ឥ kind)
+	internal unsafe static int CheckType(ឳ* self, ᜦ* obj, ArgumentKind kind)
 	{
 		int result;
 		switch (kind)
 		{
-		case ឥ.I1:
+		case ArgumentKind.I1:
 			result = ((*(int*)obj == 0) ? 1 : 0);
 			break;
-		case ឥ.I2:
+		case ArgumentKind.I2:
 			result = ((*(int*)obj == 1) ? 1 : 0);
 			break;
-		case ឥ.I3:
+		case ArgumentKind.I3:
 			result = (((*(int*)obj == 1 || *(int*)obj == 2) ? true : false) ? 1 : 0);
 			break;
-		case ឥ.I4:
+		case ArgumentKind.I4:
 			result = ((*(int*)obj == 3) ? 1 : 0);
 			break;
-		case ឥ.I5:
+		case ArgumentKind.I5:
 			result = ((*(int*)obj == 4) ? 1 : 0);
 			break;
-		case ឥ.I6:
+		case ArgumentKind.I6:
 			result = ((*(int*)obj == 6) ? 1 : 0);
 			break;
-		case ឥ.I7:
+		case ArgumentKind.I7:
 			result = (((*(int*)obj == 7 || *(int*)obj == 4) ? true : false) ? 1 : 0);
 			break;
-		case ឥ.I8:
+		case ArgumentKind.I8:
 			result = ((*(int*)obj == 1 || *(int*)obj == 2 || *(int*)obj == 4) ? 1 : 0);
 			break;
-		case ឥ.I9:
+		case ArgumentKind.I9:
 			result = 0;
 			break;
 		default:
@@ -754,9 +754,9 @@ internal partial class Module1
 		return 0;
 	}
 
-	internal unsafe static ᜣ GetMode(aj* self)
+	internal unsafe static ColorSpaceMode GetMode(aj* self)
 	{
-		return ᜣ.DeviceGray;
+		return ColorSpaceMode.DeviceGray;
 	}
 
 	internal unsafe static int GetComponentCount(aj* self)
@@ -764,9 +764,9 @@ internal partial class Module1
 		return 1;
 	}
 
-	internal unsafe static ᜣ GetMode(ᝪ* self)
+	internal unsafe static ColorSpaceMode GetMode(ᝪ* self)
 	{
-		return ᜣ.CalGray;
+		return ColorSpaceMode.CalGray;
 	}
 
 	internal unsafe static int GetComponentCount(ᝪ* self)
@@ -774,9 +774,9 @@ internal partial class Module1
 		return 1;
 	}
 
-	internal unsafe static ᜣ GetMode(al* self)
+	internal unsafe static ColorSpaceMode GetMode(al* self)
 	{
-		return ᜣ.DeviceRgb;
+		return ColorSpaceMode.DeviceRgb;
 	}
 
 	internal unsafe static int GetComponentCount(al* self)
@@ -784,9 +784,9 @@ internal partial class Module1
 		return 3;
 	}
 
-	internal unsafe static ᜣ GetMode(ᝡ* self)
+	internal unsafe static ColorSpaceMode GetMode(ᝡ* self)
 	{
-		return ᜣ.CalRgb;
+		return ColorSpaceMode.CalRgb;
 	}
 
 	internal unsafe static int GetComponentCount(ᝡ* self)
@@ -794,9 +794,9 @@ internal partial class Module1
 		return 3;
 	}
 
-	internal unsafe static ᜣ GetMode(ᝌ* self)
+	internal unsafe static ColorSpaceMode GetMode(ᝌ* self)
 	{
-		return ᜣ.DeviceCmyk;
+		return ColorSpaceMode.DeviceCmyk;
 	}
 
 	internal unsafe static int GetComponentCount(ᝌ* self)
@@ -805,9 +805,9 @@ internal partial class Module1
 		return 4;
 	}
 
-	internal unsafe static ᜣ GetMode(ᝮ* self)
+	internal unsafe static ColorSpaceMode GetMode(ᝮ* self)
 	{
-		return ᜣ.Lab;
+		return ColorSpaceMode.Lab;
 	}
 
 	internal unsafe static int GetComponentCount(ᝮ* self)
@@ -815,14 +815,14 @@ internal partial class Module1
 		return 3;
 	}
 
-	internal unsafe static ᜣ GetMode(ᝢ* self)
+	internal unsafe static ColorSpaceMode GetMode(ᝢ* self)
 	{
-		return ᜣ.IccBased;
+		return ColorSpaceMode.IccBased;
 	}
 
-	internal unsafe static ᜣ GetMode(ᝂ* self)
+	internal unsafe static ColorSpaceMode GetMode(ᝂ* self)
 	{
-		return ᜣ.Indexed;
+		return ColorSpaceMode.Indexed;
 	}
 
 	internal unsafe static int GetComponentCount(ᝂ* self)
@@ -830,9 +830,9 @@ internal partial class Module1
 		return 1;
 	}
 
-	internal unsafe static ᜣ GetMode(ᝆ* self)
+	internal unsafe static ColorSpaceMode GetMode(ᝆ* self)
 	{
-		return ᜣ.Separation;
+		return ColorSpaceMode.Separation;
 	}
 
 	internal unsafe static int GetComponentCount(ᝆ* self)
@@ -840,14 +840,14 @@ internal partial class Module1
 		return 1;
 	}
 
-	internal unsafe static ᜣ GetMode(ᝬ* self)
+	internal unsafe static ColorSpaceMode GetMode(ᝬ* self)
 	{
-		return ᜣ.DeviceN;
+		return ColorSpaceMode.DeviceN;
 	}
 
-	internal unsafe static ᜣ GetMode(ᝫ* self)
+	internal unsafe static ColorSpaceMode GetMode(ᝫ* self)
 	{
-		return ᜣ.Pattern;
+		return ColorSpaceMode.Pattern;
 	}
 
 	/// <summary>
@@ -1404,14 +1404,14 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static ᜟ GetStreamKind(ᠿ* self)
+	internal unsafe static StreamKind GetStreamKind(ᠿ* self)
 	{
-		return ᜟ.Jbig2;
+		return StreamKind.Jbig2;
 	}
 
-	internal unsafe static ᠾ GetFunctionType(ᡄ* self)
+	internal unsafe static FunctionType GetFunctionType(ᡄ* self)
 	{
-		return ᠾ.Sampled;
+		return FunctionType.Sampled;
 	}
 
 	internal unsafe static ᡄ* Copy(ᡄ* self)
@@ -1442,19 +1442,19 @@ internal partial class Module1
 		return result;
 	}
 
-	internal unsafe static ᠾ GetFunctionType(ᡆ* self)
+	internal unsafe static FunctionType GetFunctionType(ᡆ* self)
 	{
-		return ᠾ.Exponential;
+		return FunctionType.Exponential;
 	}
 
-	internal unsafe static ᠾ GetFunctionType(ᡇ* self)
+	internal unsafe static FunctionType GetFunctionType(ᡇ* self)
 	{
-		return ᠾ.Stitching;
+		return FunctionType.Stitching;
 	}
 
-	internal unsafe static ᠾ GetFunctionType(ᡈ* self)
+	internal unsafe static FunctionType GetFunctionType(ᡈ* self)
 	{
-		return ᠾ.PostScript;
+		return FunctionType.PostScript;
 	}
 
 	internal unsafe static ᜧ* GetPostScriptFilter(ᠿ* self, int level, sbyte* indent)
@@ -1462,9 +1462,9 @@ internal partial class Module1
 		return null;
 	}
 
-	internal unsafe static ᜟ GetStreamKind(ᡝ* self)
+	internal unsafe static StreamKind GetStreamKind(ᡝ* self)
 	{
-		return ᜟ.Jpx;
+		return StreamKind.Jpx;
 	}
 
 	internal unsafe static ᜧ* GetPostScriptFilter(ᡝ* self, int level, sbyte* indent)
@@ -1478,39 +1478,39 @@ internal partial class Module1
 		return obj;
 	}
 
-	internal unsafe static bv GetActionKind(cb* self)
+	internal unsafe static ActionKind GetActionKind(cb* self)
 	{
-		return bv.GoTo;
+		return ActionKind.GoTo;
 	}
 
-	internal unsafe static bv GetActionKind(cc* self)
+	internal unsafe static ActionKind GetActionKind(cc* self)
 	{
-		return bv.GoToRemote;
+		return ActionKind.GoToRemote;
 	}
 
-	internal unsafe static bv GetActionKind(ci* self)
+	internal unsafe static ActionKind GetActionKind(ci* self)
 	{
-		return bv.Launch;
+		return ActionKind.Launch;
 	}
 
-	internal unsafe static bv GetActionKind(cg* self)
+	internal unsafe static ActionKind GetActionKind(cg* self)
 	{
-		return bv.Uri;
+		return ActionKind.Uri;
 	}
 
-	internal unsafe static bv GetActionKind(ca* self)
+	internal unsafe static ActionKind GetActionKind(ca* self)
 	{
-		return bv.Named;
+		return ActionKind.Named;
 	}
 
-	internal unsafe static bv GetActionKind(bz* self)
+	internal unsafe static ActionKind GetActionKind(bz* self)
 	{
-		return bv.Movie;
+		return ActionKind.Movie;
 	}
 
-	internal unsafe static bv GetActionKind(cd* self)
+	internal unsafe static ActionKind GetActionKind(cd* self)
 	{
-		return bv.JavaScript;
+		return ActionKind.JavaScript;
 	}
 
 	internal unsafe static void Clear(an* self)
@@ -1572,53 +1572,53 @@ internal partial class Module1
 		return null;
 	}
 
-	internal unsafe static ᜟ GetStreamKind(aa* self)
+	internal unsafe static StreamKind GetStreamKind(aa* self)
 	{
-		return ᜟ.Weird;
+		return StreamKind.Weird;
 	}
 
 	internal unsafe static void Reset(ap* self)
 	{
 	}
 
-	internal unsafe static ᜟ GetStreamKind(ᝁ* self)
+	internal unsafe static StreamKind GetStreamKind(ᝁ* self)
 	{
-		return ᜟ.AsciiHex;
+		return StreamKind.AsciiHex;
 	}
 
-	internal unsafe static ᜟ GetStreamKind(ᝰ* self)
+	internal unsafe static StreamKind GetStreamKind(ᝰ* self)
 	{
-		return ᜟ.Ascii85;
+		return StreamKind.Ascii85;
 	}
 
-	internal unsafe static ᜟ GetStreamKind(ᝐ* self)
+	internal unsafe static StreamKind GetStreamKind(ᝐ* self)
 	{
-		return ᜟ.Lzw;
+		return StreamKind.Lzw;
 	}
 
-	internal unsafe static ᜟ GetStreamKind(ab* self)
+	internal unsafe static StreamKind GetStreamKind(ab* self)
 	{
-		return ᜟ.RunLength;
+		return StreamKind.RunLength;
 	}
 
-	internal unsafe static ᜟ GetStreamKind(ᝤ* self)
+	internal unsafe static StreamKind GetStreamKind(ᝤ* self)
 	{
-		return ᜟ.CcittFax;
+		return StreamKind.CcittFax;
 	}
 
-	internal unsafe static ᜟ GetStreamKind(ᝉ* self)
+	internal unsafe static StreamKind GetStreamKind(ᝉ* self)
 	{
-		return ᜟ.Dct;
+		return StreamKind.Dct;
 	}
 
-	internal unsafe static ᜟ GetStreamKind(ᝩ* self)
+	internal unsafe static StreamKind GetStreamKind(ᝩ* self)
 	{
-		return ᜟ.Flate;
+		return StreamKind.Flate;
 	}
 
-	internal unsafe static ᜟ GetStreamKind(ᝋ* self)
+	internal unsafe static StreamKind GetStreamKind(ᝋ* self)
 	{
-		return ᜟ.Weird;
+		return StreamKind.Weird;
 	}
 
 	internal unsafe static void Reset(ᝋ* self)
