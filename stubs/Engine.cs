@@ -40,83 +40,83 @@ namespace ralnorio
 	}
 
 	internal struct aa { }
-	internal struct ab { }
-	internal struct ac { }
+	internal struct RunLengthStream { }
+	internal struct Shading { }
 	internal struct ae { }
-	internal struct aj { }
-	internal struct ak { }
-	internal struct al { }
+	internal struct DeviceGrayColorSpace { }
+	internal struct NativeFile { }
+	internal struct DeviceRgbColorSpace { }
 	internal struct an { }
 	internal struct ap { }
 	internal struct bc { }
-	internal struct bz { }
-	internal struct ca { }
-	internal struct cb { }
-	internal struct cc { }
-	internal struct cd { }
-	internal struct cg { }
-	internal struct ch { }
-	internal struct ci { }
-	internal struct cn { }
+	internal struct MovieAction { }
+	internal struct NamedAction { }
+	internal struct GoToAction { }
+	internal struct GoToRemoteAction { }
+	internal struct JavaScriptAction { }
+	internal struct UriAction { }
+	internal struct Link { }
+	internal struct LaunchAction { }
+	internal struct NativeLock { }
 	internal struct cr { }
 	internal struct o { }
-	internal struct p { }
-	internal struct q { }
-	internal struct r { }
-	internal struct s { }
+	internal struct OutputDevice { }
+	internal struct AxialShading { }
+	internal struct RadialShading { }
+	internal struct FunctionShading { }
 	internal struct t { }
 	internal struct u { }
-	internal struct v { }
-	internal struct w { }
-	internal struct x { }
+	internal struct Function { }
+	internal struct Color { }
+	internal struct ByteBuffer { }
 	internal struct y { }
 	internal struct z { }
-	internal struct ᜄ { }
-	internal struct ᜊ { }
-	internal struct ᜦ { }
-	internal struct ᜧ { }
-	internal struct ᜨ { }
-	internal struct ᜩ { }
+	internal struct NativeTime { }
+	internal struct NativeArguments { }
+	internal struct PdfObject { }
+	internal struct NativeString { }
+	internal struct Resources { }
+	internal struct PdfStream { }
 	internal struct ᜫ { }
-	internal struct ᜭ { }
-	internal struct ᜯ { }
+	internal struct GraphicsState { }
+	internal struct Catalog { }
 	internal struct ᝀ { }
-	internal struct ᝁ { }
-	internal struct ᝂ { }
+	internal struct AsciiHexStream { }
+	internal struct IndexedColorSpace { }
 	internal struct ᝄ { }
 	internal struct ᝅ { }
-	internal struct ᝆ { }
+	internal struct SeparationColorSpace { }
 	internal struct ᝈ { }
-	internal struct ᝉ { }
-	internal struct ᝊ { }
-	internal struct ᝋ { }
-	internal struct ᝌ { }
+	internal struct DctStream { }
+	internal struct ThrowInfo { }
+	internal struct EmptyStream { }
+	internal struct DeviceCmykColorSpace { }
 	internal struct ᝍ { }
-	internal struct ᝐ { }
+	internal struct LzwStream { }
 	internal struct ᝠ { }
-	internal struct ᝡ { }
-	internal struct ᝢ { }
-	internal struct ᝤ { }
+	internal struct CalRgbColorSpace { }
+	internal struct IccBasedColorSpace { }
+	internal struct CcittFaxStream { }
 	internal struct ᝥ { }
-	internal struct ᝩ { }
-	internal struct ᝪ { }
-	internal struct ᝫ { }
-	internal struct ᝬ { }
-	internal struct ᝮ { }
-	internal struct ᝰ { }
-	internal struct ភ { }
+	internal struct FlateStream { }
+	internal struct CalGrayColorSpace { }
+	internal struct PatternColorSpace { }
+	internal struct DeviceNColorSpace { }
+	internal struct LabColorSpace { }
+	internal struct Ascii85Stream { }
+	internal struct TextOutputDevice { }
 	internal struct វ { }
-	internal struct ស { }
+	internal struct Block { }
 	internal struct ហ { }
 	internal struct ឰ { }
 	internal struct ឱ { }
-	internal struct ឳ { }
-	internal struct ᠿ { }
-	internal struct ᡄ { }
-	internal struct ᡆ { }
-	internal struct ᡇ { }
-	internal struct ᡈ { }
-	internal struct ᡝ { }
+	internal struct Interpreter { }
+	internal struct Jbig2Stream { }
+	internal struct SampledFunction { }
+	internal struct ExponentialFunction { }
+	internal struct StitchingFunction { }
+	internal struct PostScriptFunction { }
+	internal struct JpxStream { }
 	internal struct ᡭ { }
 }
 
@@ -146,35 +146,35 @@ internal partial class Module1
 		return self;
 	}
 
-	internal unsafe static ᡄ* ᜀ(ᡄ* self, uint flags, ᡄ* other)
+	internal unsafe static SampledFunction* ᜀ(SampledFunction* self, uint flags, SampledFunction* other)
 	{
 		*self = *other;
 		return self;
 	}
 
-	internal unsafe static void ᜀ(x* self, byte* data, int length)
+	internal unsafe static void ᜀ(ByteBuffer* self, byte* data, int length)
 	{
 	}
 
-	internal unsafe static void ᜂ(ឳ* self)
+	internal unsafe static void ᜂ(Interpreter* self)
 	{
 	}
 
-	internal unsafe static void ᜄ(ឳ* self)
+	internal unsafe static void ᜄ(Interpreter* self)
 	{
 	}
 
-	internal unsafe static int ᜁ(ស* first, ស* second)
-	{
-		return 0;
-	}
-
-	internal unsafe static int ᜂ(ស* first, ស* second)
+	internal unsafe static int ᜁ(Block* first, Block* second)
 	{
 		return 0;
 	}
 
-	internal unsafe static int ᜊ(ᝉ* self)
+	internal unsafe static int ᜂ(Block* first, Block* second)
+	{
+		return 0;
+	}
+
+	internal unsafe static int ᜊ(DctStream* self)
 	{
 		return -1;
 	}

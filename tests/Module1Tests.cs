@@ -7,7 +7,7 @@ public unsafe class Module1Tests
 	public void KindTagsMatchTheIsChecks()
 	{
 		int tag = 0;
-		ᜦ* obj = (ᜦ*)&tag;
+		PdfObject* obj = (PdfObject*)&tag;
 		Module1.InitNull(obj);
 		Assert.Equal(1, Module1.IsNull(obj));
 		Assert.Equal(0, Module1.IsNumber(obj));
@@ -29,7 +29,7 @@ public unsafe class Module1Tests
 	public void CheckTypeWidensI7AndI8AndRejectsI9()
 	{
 		int tag = 0;
-		ᜦ* obj = (ᜦ*)&tag;
+		PdfObject* obj = (PdfObject*)&tag;
 		int[] kinds = { 1, 2, 4, 7 };
 		int[] i7 = { 0, 0, 1, 1 };
 		int[] i8 = { 1, 1, 1, 0 };
@@ -77,7 +77,7 @@ public unsafe class Module1Tests
 		{
 			int color = colors[i];
 			int gray;
-			Module1.GetGray((aj*)null, (w*)&color, &gray);
+			Module1.GetGray((DeviceGrayColorSpace*)null, (Color*)&color, &gray);
 			Assert.Equal(grays[i], gray);
 		}
 	}

@@ -26,7 +26,7 @@ internal partial class Module1
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	public unsafe static extern int Run(ᜊ* arguments);
+	public unsafe static extern int Run(NativeArguments* arguments);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -54,7 +54,7 @@ internal partial class Module1
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	public unsafe static extern void ThrowNative(void* exception, ᝊ* info);
+	public unsafe static extern void ThrowNative(void* exception, ThrowInfo* info);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -70,11 +70,11 @@ internal partial class Module1
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	public unsafe static extern ulong FormatTime(sbyte* buffer, ulong size, sbyte* format, ᜄ* time);
+	public unsafe static extern ulong FormatTime(sbyte* buffer, ulong size, sbyte* format, NativeTime* time);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	public unsafe static extern long MakeTime(ᜄ* time);
+	public unsafe static extern long MakeTime(NativeTime* time);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -82,19 +82,19 @@ internal partial class Module1
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	public unsafe static extern int ReadChar(ak* file);
+	public unsafe static extern int ReadChar(NativeFile* file);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	public unsafe static extern void InitializeLock(cn* lockObject);
+	public unsafe static extern void InitializeLock(NativeLock* lockObject);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	public unsafe static extern void EnterLock(cn* lockObject);
+	public unsafe static extern void EnterLock(NativeLock* lockObject);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	public unsafe static extern ak* OpenFile(sbyte* path, sbyte* mode);
+	public unsafe static extern NativeFile* OpenFile(sbyte* path, sbyte* mode);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -106,15 +106,15 @@ internal partial class Module1
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	public unsafe static extern void LeaveLock(cn* lockObject);
+	public unsafe static extern void LeaveLock(NativeLock* lockObject);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	public unsafe static extern int CloseFile(ak* file);
+	public unsafe static extern int CloseFile(NativeFile* file);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	public unsafe static extern void DeleteLock(cn* lockObject);
+	public unsafe static extern void DeleteLock(NativeLock* lockObject);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -122,27 +122,27 @@ internal partial class Module1
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	public unsafe static extern int WriteFormatted(ak* file, sbyte* format, sbyte* argument);
+	public unsafe static extern int WriteFormatted(NativeFile* file, sbyte* format, sbyte* argument);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	public unsafe static extern int FlushFile(ak* file);
+	public unsafe static extern int FlushFile(NativeFile* file);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	public unsafe static extern ak* OpenTemporaryFile();
+	public unsafe static extern NativeFile* OpenTemporaryFile();
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	public unsafe static extern int SeekFile(ak* file, int offset, int origin);
+	public unsafe static extern int SeekFile(NativeFile* file, int offset, int origin);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	public unsafe static extern int GetFilePosition(ak* file);
+	public unsafe static extern int GetFilePosition(NativeFile* file);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	public unsafe static extern ulong ReadFile(void* buffer, ulong size, ulong count, ak* file);
+	public unsafe static extern ulong ReadFile(void* buffer, ulong size, ulong count, NativeFile* file);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -150,7 +150,7 @@ internal partial class Module1
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	public unsafe static extern int WriteChar(int value, ak* file);
+	public unsafe static extern int WriteChar(int value, NativeFile* file);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -218,26 +218,26 @@ internal partial class Module1
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	public unsafe static extern ulong WriteFile(void* buffer, ulong size, ulong count, ak* file);
+	public unsafe static extern ulong WriteFile(void* buffer, ulong size, ulong count, NativeFile* file);
 
 	/// <summary>
 	/// PreserveSig passes the native return value through unchanged.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern ᜧ* Concatenate(ᜧ* text, sbyte* first, sbyte* second);
+	public unsafe static extern NativeString* Concatenate(NativeString* text, sbyte* first, sbyte* second);
 
 	/// <summary>
 	/// The kind tag is stored in the first int of an object, and the Is* checks below read the same
 	/// int. This initialiser writes 13, and InitNull and InitError write 5 and 11.
 	/// </summary>
-	internal unsafe static ᜦ* InitNone(ᜦ* obj)
+	internal unsafe static PdfObject* InitNone(PdfObject* obj)
 	{
 		*(int*)obj = 13;
 		return obj;
 	}
 
-	internal unsafe static ᜦ* InitNull(ᜦ* obj)
+	internal unsafe static PdfObject* InitNull(PdfObject* obj)
 	{
 		*(int*)obj = 5;
 		return obj;
@@ -270,17 +270,17 @@ internal partial class Module1
 	/// <summary>
 	/// The length is held in the first int of the string object.
 	/// </summary>
-	internal unsafe static int GetLength(ᜧ* text)
+	internal unsafe static int GetLength(NativeString* text)
 	{
 		return *(int*)text;
 	}
 
-	internal unsafe static int IsString(ᜦ* obj)
+	internal unsafe static int IsString(PdfObject* obj)
 	{
 		return (*(int*)obj == 3) ? 1 : 0;
 	}
 
-	internal unsafe static int IsDict(ᜦ* obj)
+	internal unsafe static int IsDict(PdfObject* obj)
 	{
 		return (*(int*)obj == 7) ? 1 : 0;
 	}
@@ -288,33 +288,33 @@ internal partial class Module1
 	/// <summary>
 	/// The buffer pointer is stored in the first 8 bytes of the object.
 	/// </summary>
-	internal unsafe static byte* GetBuffer(x* self)
+	internal unsafe static byte* GetBuffer(ByteBuffer* self)
 	{
 		return (byte*)(*(long*)self);
 	}
 
-	internal unsafe static int IsInt(ᜦ* obj)
+	internal unsafe static int IsInt(PdfObject* obj)
 	{
 		return (*(int*)obj == 1) ? 1 : 0;
 	}
 
-	internal unsafe static int IsNumber(ᜦ* obj)
+	internal unsafe static int IsNumber(PdfObject* obj)
 	{
 		// Kind 1 is an integer and kind 2 is a real, so both count as numbers.
 		return ((*(int*)obj == 1 || *(int*)obj == 2) ? true : false) ? 1 : 0;
 	}
 
-	internal unsafe static int IsName(ᜦ* obj)
+	internal unsafe static int IsName(PdfObject* obj)
 	{
 		return (*(int*)obj == 4) ? 1 : 0;
 	}
 
-	internal unsafe static int IsNull(ᜦ* obj)
+	internal unsafe static int IsNull(PdfObject* obj)
 	{
 		return (*(int*)obj == 5) ? 1 : 0;
 	}
 
-	internal unsafe static int IsArray(ᜦ* obj)
+	internal unsafe static int IsArray(PdfObject* obj)
 	{
 		return (*(int*)obj == 6) ? 1 : 0;
 	}
@@ -341,7 +341,7 @@ internal partial class Module1
 		return self;
 	}
 
-	internal unsafe static int IsStream(ᜦ* obj)
+	internal unsafe static int IsStream(PdfObject* obj)
 	{
 		return (*(int*)obj == 8) ? 1 : 0;
 	}
@@ -351,20 +351,20 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static int CloseFileCallback(void* file)
 	{
-		return CloseFile((ak*)file);
+		return CloseFile((NativeFile*)file);
 	}
 
 	internal unsafe static int CloseFileHandler(void* file)
 	{
-		return CloseFile((ak*)file);
+		return CloseFile((NativeFile*)file);
 	}
 
-	internal unsafe static int GetPosition(ᜩ* self)
+	internal unsafe static int GetPosition(PdfStream* self)
 	{
 		return 0;
 	}
 
-	internal unsafe static void GetImageParams(ᜩ* self, int* bitsPerComponent, ImageColorSpaceMode* colorSpaceMode)
+	internal unsafe static void GetImageParams(PdfStream* self, int* bitsPerComponent, ImageColorSpaceMode* colorSpaceMode)
 	{
 	}
 
@@ -373,9 +373,9 @@ internal partial class Module1
 		return StreamKind.Weird;
 	}
 
-	internal unsafe static ᜩ* AsStream(cr* self)
+	internal unsafe static PdfStream* AsStream(cr* self)
 	{
-		return (ᜩ*)self;
+		return (PdfStream*)self;
 	}
 
 	/// <summary>
@@ -467,7 +467,7 @@ internal partial class Module1
 	/// allocation failed. The flag is set only after construction completes, so the finally block
 	/// deletes the memory only when the constructor throws.
 	/// </summary>
-	internal unsafe static v* Copy(z* self)
+	internal unsafe static Function* Copy(z* self)
 	{
 		bool flag = false;
 		// This size must match the size of the z layout that ᜁ initialises.
@@ -493,7 +493,7 @@ internal partial class Module1
 				Delete(ptr);
 			}
 		}
-		return (v*)result;
+		return (Function*)result;
 	}
 
 	/// <summary>
@@ -509,7 +509,7 @@ internal partial class Module1
 		return 1;
 	}
 
-	internal unsafe static v* Copy(ᝀ* self)
+	internal unsafe static Function* Copy(ᝀ* self)
 	{
 		bool flag = false;
 		ᝀ* ptr = (ᝀ*)Allocate(2616uL);
@@ -534,7 +534,7 @@ internal partial class Module1
 				Delete(ptr);
 			}
 		}
-		return (v*)result;
+		return (Function*)result;
 	}
 
 	internal unsafe static int GetTypeNumber(ᝀ* self)
@@ -547,7 +547,7 @@ internal partial class Module1
 		return 2;
 	}
 
-	internal unsafe static v* Copy(ᝅ* self)
+	internal unsafe static Function* Copy(ᝅ* self)
 	{
 		bool flag = false;
 		ᝅ* ptr = (ᝅ*)Allocate(1096uL);
@@ -572,7 +572,7 @@ internal partial class Module1
 				Delete(ptr);
 			}
 		}
-		return (v*)result;
+		return (Function*)result;
 	}
 
 	internal unsafe static int GetTypeNumber(ᝅ* self)
@@ -580,7 +580,7 @@ internal partial class Module1
 		return 3;
 	}
 
-	internal unsafe static v* Copy(ᝍ* self)
+	internal unsafe static Function* Copy(ᝍ* self)
 	{
 		bool flag = false;
 		ᝍ* ptr = (ᝍ*)Allocate(1072uL);
@@ -605,7 +605,7 @@ internal partial class Module1
 				Delete(ptr);
 			}
 		}
-		return (v*)result;
+		return (Function*)result;
 	}
 
 	internal unsafe static int GetTypeNumber(ᝍ* self)
@@ -613,7 +613,7 @@ internal partial class Module1
 		return 4;
 	}
 
-	internal unsafe static int IsBool(ᜦ* obj)
+	internal unsafe static int IsBool(PdfObject* obj)
 	{
 		return (*(int*)obj == 0) ? 1 : 0;
 	}
@@ -623,7 +623,7 @@ internal partial class Module1
 	/// accepts a name (4) as well as a dictionary (7), and I8 accepts an int, a real or a name. I9
 	/// and unknown kinds never match.
 	/// </summary>
-	internal unsafe static int CheckType(ឳ* self, ᜦ* obj, ArgumentKind kind)
+	internal unsafe static int CheckType(Interpreter* self, PdfObject* obj, ArgumentKind kind)
 	{
 		int result;
 		switch (kind)
@@ -662,16 +662,16 @@ internal partial class Module1
 		return result;
 	}
 
-	internal unsafe static void SaveOperator(ឳ* self, ᜦ* arguments, int argumentCount)
+	internal unsafe static void SaveOperator(Interpreter* self, PdfObject* arguments, int argumentCount)
 	{
 		ᜂ(self);
 	}
 
-	internal unsafe static void SkipOperator1(ឳ* self, ᜦ* arguments, int argumentCount)
+	internal unsafe static void SkipOperator1(Interpreter* self, PdfObject* arguments, int argumentCount)
 	{
 	}
 
-	internal unsafe static void RestoreOperator(ឳ* self, ᜦ* arguments, int argumentCount)
+	internal unsafe static void RestoreOperator(Interpreter* self, PdfObject* arguments, int argumentCount)
 	{
 		ᜄ(self);
 	}
@@ -686,23 +686,23 @@ internal partial class Module1
 		return self;
 	}
 
-	internal unsafe static void SkipOperator2(ឳ* self, ᜦ* arguments, int argumentCount)
+	internal unsafe static void SkipOperator2(Interpreter* self, PdfObject* arguments, int argumentCount)
 	{
 	}
 
-	internal unsafe static void SkipOperator3(ឳ* self, ᜦ* arguments, int argumentCount)
+	internal unsafe static void SkipOperator3(Interpreter* self, PdfObject* arguments, int argumentCount)
 	{
 	}
 
-	internal unsafe static void SkipOperator4(ឳ* self, ᜦ* arguments, int argumentCount)
+	internal unsafe static void SkipOperator4(Interpreter* self, PdfObject* arguments, int argumentCount)
 	{
 	}
 
-	internal unsafe static void SkipOperator5(ឳ* self, ᜦ* arguments, int argumentCount)
+	internal unsafe static void SkipOperator5(Interpreter* self, PdfObject* arguments, int argumentCount)
 	{
 	}
 
-	internal unsafe static void SkipOperator6(ឳ* self, ᜦ* arguments, int argumentCount)
+	internal unsafe static void SkipOperator6(Interpreter* self, PdfObject* arguments, int argumentCount)
 	{
 	}
 
@@ -754,98 +754,98 @@ internal partial class Module1
 		return 0;
 	}
 
-	internal unsafe static ColorSpaceMode GetMode(aj* self)
+	internal unsafe static ColorSpaceMode GetMode(DeviceGrayColorSpace* self)
 	{
 		return ColorSpaceMode.DeviceGray;
 	}
 
-	internal unsafe static int GetComponentCount(aj* self)
+	internal unsafe static int GetComponentCount(DeviceGrayColorSpace* self)
 	{
 		return 1;
 	}
 
-	internal unsafe static ColorSpaceMode GetMode(ᝪ* self)
+	internal unsafe static ColorSpaceMode GetMode(CalGrayColorSpace* self)
 	{
 		return ColorSpaceMode.CalGray;
 	}
 
-	internal unsafe static int GetComponentCount(ᝪ* self)
+	internal unsafe static int GetComponentCount(CalGrayColorSpace* self)
 	{
 		return 1;
 	}
 
-	internal unsafe static ColorSpaceMode GetMode(al* self)
+	internal unsafe static ColorSpaceMode GetMode(DeviceRgbColorSpace* self)
 	{
 		return ColorSpaceMode.DeviceRgb;
 	}
 
-	internal unsafe static int GetComponentCount(al* self)
+	internal unsafe static int GetComponentCount(DeviceRgbColorSpace* self)
 	{
 		return 3;
 	}
 
-	internal unsafe static ColorSpaceMode GetMode(ᝡ* self)
+	internal unsafe static ColorSpaceMode GetMode(CalRgbColorSpace* self)
 	{
 		return ColorSpaceMode.CalRgb;
 	}
 
-	internal unsafe static int GetComponentCount(ᝡ* self)
+	internal unsafe static int GetComponentCount(CalRgbColorSpace* self)
 	{
 		return 3;
 	}
 
-	internal unsafe static ColorSpaceMode GetMode(ᝌ* self)
+	internal unsafe static ColorSpaceMode GetMode(DeviceCmykColorSpace* self)
 	{
 		return ColorSpaceMode.DeviceCmyk;
 	}
 
-	internal unsafe static int GetComponentCount(ᝌ* self)
+	internal unsafe static int GetComponentCount(DeviceCmykColorSpace* self)
 	{
 		// CMYK uses four components, while Lab and the RGB spaces use three.
 		return 4;
 	}
 
-	internal unsafe static ColorSpaceMode GetMode(ᝮ* self)
+	internal unsafe static ColorSpaceMode GetMode(LabColorSpace* self)
 	{
 		return ColorSpaceMode.Lab;
 	}
 
-	internal unsafe static int GetComponentCount(ᝮ* self)
+	internal unsafe static int GetComponentCount(LabColorSpace* self)
 	{
 		return 3;
 	}
 
-	internal unsafe static ColorSpaceMode GetMode(ᝢ* self)
+	internal unsafe static ColorSpaceMode GetMode(IccBasedColorSpace* self)
 	{
 		return ColorSpaceMode.IccBased;
 	}
 
-	internal unsafe static ColorSpaceMode GetMode(ᝂ* self)
+	internal unsafe static ColorSpaceMode GetMode(IndexedColorSpace* self)
 	{
 		return ColorSpaceMode.Indexed;
 	}
 
-	internal unsafe static int GetComponentCount(ᝂ* self)
+	internal unsafe static int GetComponentCount(IndexedColorSpace* self)
 	{
 		return 1;
 	}
 
-	internal unsafe static ColorSpaceMode GetMode(ᝆ* self)
+	internal unsafe static ColorSpaceMode GetMode(SeparationColorSpace* self)
 	{
 		return ColorSpaceMode.Separation;
 	}
 
-	internal unsafe static int GetComponentCount(ᝆ* self)
+	internal unsafe static int GetComponentCount(SeparationColorSpace* self)
 	{
 		return 1;
 	}
 
-	internal unsafe static ColorSpaceMode GetMode(ᝬ* self)
+	internal unsafe static ColorSpaceMode GetMode(DeviceNColorSpace* self)
 	{
 		return ColorSpaceMode.DeviceN;
 	}
 
-	internal unsafe static ColorSpaceMode GetMode(ᝫ* self)
+	internal unsafe static ColorSpaceMode GetMode(PatternColorSpace* self)
 	{
 		return ColorSpaceMode.Pattern;
 	}
@@ -853,7 +853,7 @@ internal partial class Module1
 	/// <summary>
 	/// A pattern space reports 0 components, so callers must not index colour values for it.
 	/// </summary>
-	internal unsafe static int GetComponentCount(ᝫ* self)
+	internal unsafe static int GetComponentCount(PatternColorSpace* self)
 	{
 		return 0;
 	}
@@ -890,29 +890,29 @@ internal partial class Module1
 	/// The first int of the colour is clamped to the 16.16 range from 0 to 65536, so values below 0
 	/// become 0 and values above 1.0 become 1.0.
 	/// </summary>
-	internal unsafe static void GetGray(aj* self, w* color, int* gray)
+	internal unsafe static void GetGray(DeviceGrayColorSpace* self, Color* color, int* gray)
 	{
 		int num = *(int*)color;
 		*gray = ((num >= 0) ? ((num <= 65536) ? num : 65536) : 0);
 	}
 
-	internal unsafe static void GetDefaultColor(aj* self, w* color)
+	internal unsafe static void GetDefaultColor(DeviceGrayColorSpace* self, Color* color)
 	{
 		*(int*)color = 0;
 	}
 
-	internal unsafe static void GetGray(ᝪ* self, w* color, int* gray)
+	internal unsafe static void GetGray(CalGrayColorSpace* self, Color* color, int* gray)
 	{
 		int num = *(int*)color;
 		*gray = ((num >= 0) ? ((num <= 65536) ? num : 65536) : 0);
 	}
 
-	internal unsafe static void GetDefaultColor(ᝪ* self, w* color)
+	internal unsafe static void GetDefaultColor(CalGrayColorSpace* self, Color* color)
 	{
 		*(int*)color = 0;
 	}
 
-	internal unsafe static void GetDefaultColor(ᝂ* self, w* color)
+	internal unsafe static void GetDefaultColor(IndexedColorSpace* self, Color* color)
 	{
 		*(int*)color = 0;
 	}
@@ -921,7 +921,7 @@ internal partial class Module1
 	/// The defaults map pixels from 0 up to maxPixel unchanged, so a palette index decodes to
 	/// itself.
 	/// </summary>
-	internal unsafe static void GetDefaultRanges(ᝂ* self, double* decodeLow, double* decodeRange, int maxPixel)
+	internal unsafe static void GetDefaultRanges(IndexedColorSpace* self, double* decodeLow, double* decodeRange, int maxPixel)
 	{
 		*decodeLow = 0.0;
 		*decodeRange = maxPixel;
@@ -931,25 +931,25 @@ internal partial class Module1
 	/// This default colour is 65536, which is 1.0 in 16.16, where the other default colours here
 	/// are 0.
 	/// </summary>
-	internal unsafe static void GetDefaultColor(ᝆ* self, w* color)
+	internal unsafe static void GetDefaultColor(SeparationColorSpace* self, Color* color)
 	{
 		*(int*)color = 65536;
 	}
 
-	internal unsafe static void GetGray(ᝫ* self, w* color, int* gray)
+	internal unsafe static void GetGray(PatternColorSpace* self, Color* color, int* gray)
 	{
 		*gray = 0;
 	}
 
-	internal unsafe static void GetDefaultColor(ᝫ* self, w* color)
+	internal unsafe static void GetDefaultColor(PatternColorSpace* self, Color* color)
 	{
 	}
 
-	internal unsafe static ac* Copy(q* self)
+	internal unsafe static Shading* Copy(AxialShading* self)
 	{
 		bool flag = false;
-		q* ptr = (q*)Allocate(544uL);
-		q* result = null;
+		AxialShading* ptr = (AxialShading*)Allocate(544uL);
+		AxialShading* result = null;
 		try
 		{
 			if (ptr != null)
@@ -970,14 +970,14 @@ internal partial class Module1
 				Delete(ptr);
 			}
 		}
-		return (ac*)result;
+		return (Shading*)result;
 	}
 
-	internal unsafe static ac* Copy(r* self)
+	internal unsafe static Shading* Copy(RadialShading* self)
 	{
 		bool flag = false;
-		r* ptr = (r*)Allocate(520uL);
-		r* result = null;
+		RadialShading* ptr = (RadialShading*)Allocate(520uL);
+		RadialShading* result = null;
 		try
 		{
 			if (ptr != null)
@@ -998,14 +998,14 @@ internal partial class Module1
 				Delete(ptr);
 			}
 		}
-		return (ac*)result;
+		return (Shading*)result;
 	}
 
-	internal unsafe static ac* Copy(s* self)
+	internal unsafe static Shading* Copy(FunctionShading* self)
 	{
 		bool flag = false;
-		s* ptr = (s*)Allocate(536uL);
-		s* result = null;
+		FunctionShading* ptr = (FunctionShading*)Allocate(536uL);
+		FunctionShading* result = null;
 		try
 		{
 			if (ptr != null)
@@ -1026,10 +1026,10 @@ internal partial class Module1
 				Delete(ptr);
 			}
 		}
-		return (ac*)result;
+		return (Shading*)result;
 	}
 
-	internal unsafe static ac* Copy(ᝈ* self)
+	internal unsafe static Shading* Copy(ᝈ* self)
 	{
 		bool flag = false;
 		ᝈ* ptr = (ᝈ*)Allocate(496uL);
@@ -1054,10 +1054,10 @@ internal partial class Module1
 				Delete(ptr);
 			}
 		}
-		return (ac*)result;
+		return (Shading*)result;
 	}
 
-	internal unsafe static ac* Copy(ᝠ* self)
+	internal unsafe static Shading* Copy(ᝠ* self)
 	{
 		bool flag = false;
 		ᝠ* ptr = (ᝠ*)Allocate(480uL);
@@ -1082,7 +1082,7 @@ internal partial class Module1
 				Delete(ptr);
 			}
 		}
-		return (ac*)result;
+		return (Shading*)result;
 	}
 
 	/// <summary>
@@ -1122,303 +1122,304 @@ internal partial class Module1
 		return result;
 	}
 
-	internal unsafe static int UseTilingPatternFill(p* self)
+	internal unsafe static int UseTilingPatternFill(OutputDevice* self)
 	{
 		return 0;
 	}
 
-	internal unsafe static int UseShadedFills(p* self)
+	internal unsafe static int UseShadedFills(OutputDevice* self)
 	{
 		return 0;
 	}
 
-	internal unsafe static int UseDrawForm(p* self)
+	internal unsafe static int UseDrawForm(OutputDevice* self)
 	{
 		return 0;
 	}
 
 	/// <summary>
-	/// Returns 1, which asks for non-text content to be processed. The ភ output returns 0 instead,
-	/// so only text reaches it.
+	/// Returns 1, which asks for non-text content to be processed. The TextOutputDevice returns 0
+	/// instead, so only text reaches it.
 	/// </summary>
-	internal unsafe static int NeedNonText(p* self)
+	internal unsafe static int NeedNonText(OutputDevice* self)
 	{
 		return 1;
 	}
 
 	/// <summary>
-	/// The p output methods are empty defaults, so every drawing callback is accepted and ignored.
+	/// The OutputDevice methods are empty defaults, so every drawing callback is accepted and
+	/// ignored.
 	/// </summary>
-	internal unsafe static void StartPage(p* self, int pageNumber, ᜭ* state)
+	internal unsafe static void StartPage(OutputDevice* self, int pageNumber, GraphicsState* state)
 	{
 	}
 
-	internal unsafe static void EndPage(p* self)
+	internal unsafe static void EndPage(OutputDevice* self)
 	{
 	}
 
-	internal unsafe static void Finish(p* self)
+	internal unsafe static void Finish(OutputDevice* self)
 	{
 	}
 
-	internal unsafe static void SaveState(p* self, ᜭ* state)
+	internal unsafe static void SaveState(OutputDevice* self, GraphicsState* state)
 	{
 	}
 
-	internal unsafe static void RestoreState(p* self, ᜭ* state)
+	internal unsafe static void RestoreState(OutputDevice* self, GraphicsState* state)
 	{
 	}
 
-	internal unsafe static void UpdateMatrix(p* self, ᜭ* state, double a, double b, double c, double d, double e, double f)
+	internal unsafe static void UpdateMatrix(OutputDevice* self, GraphicsState* state, double a, double b, double c, double d, double e, double f)
 	{
 	}
 
-	internal unsafe static void UpdateLineDash(p* self, ᜭ* state)
+	internal unsafe static void UpdateLineDash(OutputDevice* self, GraphicsState* state)
 	{
 	}
 
-	internal unsafe static void UpdateFlatness(p* self, ᜭ* state)
+	internal unsafe static void UpdateFlatness(OutputDevice* self, GraphicsState* state)
 	{
 	}
 
-	internal unsafe static void UpdateLineJoin(p* self, ᜭ* state)
+	internal unsafe static void UpdateLineJoin(OutputDevice* self, GraphicsState* state)
 	{
 	}
 
-	internal unsafe static void UpdateLineCap(p* self, ᜭ* state)
+	internal unsafe static void UpdateLineCap(OutputDevice* self, GraphicsState* state)
 	{
 	}
 
-	internal unsafe static void UpdateMiterLimit(p* self, ᜭ* state)
+	internal unsafe static void UpdateMiterLimit(OutputDevice* self, GraphicsState* state)
 	{
 	}
 
-	internal unsafe static void UpdateLineWidth(p* self, ᜭ* state)
+	internal unsafe static void UpdateLineWidth(OutputDevice* self, GraphicsState* state)
 	{
 	}
 
-	internal unsafe static void UpdateStrokeAdjust(p* self, ᜭ* state)
+	internal unsafe static void UpdateStrokeAdjust(OutputDevice* self, GraphicsState* state)
 	{
 	}
 
-	internal unsafe static void UpdateFillColorSpace(p* self, ᜭ* state)
+	internal unsafe static void UpdateFillColorSpace(OutputDevice* self, GraphicsState* state)
 	{
 	}
 
-	internal unsafe static void UpdateStrokeColorSpace(p* self, ᜭ* state)
+	internal unsafe static void UpdateStrokeColorSpace(OutputDevice* self, GraphicsState* state)
 	{
 	}
 
-	internal unsafe static void UpdateFillColor(p* self, ᜭ* state)
+	internal unsafe static void UpdateFillColor(OutputDevice* self, GraphicsState* state)
 	{
 	}
 
-	internal unsafe static void UpdateStrokeColor(p* self, ᜭ* state)
+	internal unsafe static void UpdateStrokeColor(OutputDevice* self, GraphicsState* state)
 	{
 	}
 
-	internal unsafe static void UpdateBlendMode(p* self, ᜭ* state)
+	internal unsafe static void UpdateBlendMode(OutputDevice* self, GraphicsState* state)
 	{
 	}
 
-	internal unsafe static void UpdateFillOpacity(p* self, ᜭ* state)
+	internal unsafe static void UpdateFillOpacity(OutputDevice* self, GraphicsState* state)
 	{
 	}
 
-	internal unsafe static void UpdateStrokeOpacity(p* self, ᜭ* state)
+	internal unsafe static void UpdateStrokeOpacity(OutputDevice* self, GraphicsState* state)
 	{
 	}
 
-	internal unsafe static void UpdateFillOverprint(p* self, ᜭ* state)
+	internal unsafe static void UpdateFillOverprint(OutputDevice* self, GraphicsState* state)
 	{
 	}
 
-	internal unsafe static void UpdateStrokeOverprint(p* self, ᜭ* state)
+	internal unsafe static void UpdateStrokeOverprint(OutputDevice* self, GraphicsState* state)
 	{
 	}
 
-	internal unsafe static void UpdateOverprintMode(p* self, ᜭ* state)
+	internal unsafe static void UpdateOverprintMode(OutputDevice* self, GraphicsState* state)
 	{
 	}
 
-	internal unsafe static void UpdateTransfer(p* self, ᜭ* state)
+	internal unsafe static void UpdateTransfer(OutputDevice* self, GraphicsState* state)
 	{
 	}
 
-	internal unsafe static void UpdateFont(p* self, ᜭ* state)
+	internal unsafe static void UpdateFont(OutputDevice* self, GraphicsState* state)
 	{
 	}
 
-	internal unsafe static void UpdateTextMatrix(p* self, ᜭ* state)
+	internal unsafe static void UpdateTextMatrix(OutputDevice* self, GraphicsState* state)
 	{
 	}
 
-	internal unsafe static void UpdateCharSpacing(p* self, ᜭ* state)
+	internal unsafe static void UpdateCharSpacing(OutputDevice* self, GraphicsState* state)
 	{
 	}
 
-	internal unsafe static void UpdateRenderMode(p* self, ᜭ* state)
+	internal unsafe static void UpdateRenderMode(OutputDevice* self, GraphicsState* state)
 	{
 	}
 
-	internal unsafe static void UpdateRise(p* self, ᜭ* state)
+	internal unsafe static void UpdateRise(OutputDevice* self, GraphicsState* state)
 	{
 	}
 
-	internal unsafe static void UpdateWordSpacing(p* self, ᜭ* state)
+	internal unsafe static void UpdateWordSpacing(OutputDevice* self, GraphicsState* state)
 	{
 	}
 
-	internal unsafe static void UpdateHorizontalScaling(p* self, ᜭ* state)
+	internal unsafe static void UpdateHorizontalScaling(OutputDevice* self, GraphicsState* state)
 	{
 	}
 
-	internal unsafe static void UpdateTextShift(p* self, ᜭ* state, double shift)
+	internal unsafe static void UpdateTextShift(OutputDevice* self, GraphicsState* state, double shift)
 	{
 	}
 
-	internal unsafe static void UpdateTextPosition(p* self, ᜭ* state)
+	internal unsafe static void UpdateTextPosition(OutputDevice* self, GraphicsState* state)
 	{
 	}
 
-	internal unsafe static void SaveTextPosition(p* self, ᜭ* state)
+	internal unsafe static void SaveTextPosition(OutputDevice* self, GraphicsState* state)
 	{
 	}
 
-	internal unsafe static void RestoreTextPosition(p* self, ᜭ* state)
+	internal unsafe static void RestoreTextPosition(OutputDevice* self, GraphicsState* state)
 	{
 	}
 
-	internal unsafe static void TilingPatternFill(p* self, ᜭ* state, ᜦ* content, int paintType, ᜨ* resources, double* matrix, double* boundingBox, int x0, int y0, int x1, double stepX, double stepY)
+	internal unsafe static void TilingPatternFill(OutputDevice* self, GraphicsState* state, PdfObject* content, int paintType, Resources* resources, double* matrix, double* boundingBox, int x0, int y0, int x1, double stepX, double stepY)
 	{
 	}
 
 	/// <summary>
 	/// Returning 0 from a shaded fill reports that it was not handled here.
 	/// </summary>
-	internal unsafe static int AxialShadedFill(p* self, ᜭ* state, q* shading)
+	internal unsafe static int AxialShadedFill(OutputDevice* self, GraphicsState* state, AxialShading* shading)
 	{
 		return 0;
 	}
 
-	internal unsafe static int RadialShadedFill(p* self, ᜭ* state, r* shading)
+	internal unsafe static int RadialShadedFill(OutputDevice* self, GraphicsState* state, RadialShading* shading)
 	{
 		return 0;
 	}
 
-	internal unsafe static int FunctionShadedFill(p* self, ᜭ* state, s* shading)
+	internal unsafe static int FunctionShadedFill(OutputDevice* self, GraphicsState* state, FunctionShading* shading)
 	{
 		return 0;
 	}
 
-	internal unsafe static void StrokePath(p* self, ᜭ* state)
+	internal unsafe static void StrokePath(OutputDevice* self, GraphicsState* state)
 	{
 	}
 
-	internal unsafe static void FillPath(p* self, ᜭ* state)
+	internal unsafe static void FillPath(OutputDevice* self, GraphicsState* state)
 	{
 	}
 
-	internal unsafe static void EvenOddFillPath(p* self, ᜭ* state)
+	internal unsafe static void EvenOddFillPath(OutputDevice* self, GraphicsState* state)
 	{
 	}
 
-	internal unsafe static void ClipPath(p* self, ᜭ* state)
+	internal unsafe static void ClipPath(OutputDevice* self, GraphicsState* state)
 	{
 	}
 
-	internal unsafe static void EvenOddClipPath(p* self, ᜭ* state)
+	internal unsafe static void EvenOddClipPath(OutputDevice* self, GraphicsState* state)
 	{
 	}
 
-	internal unsafe static void BeginString(p* self, ᜭ* state, ᜧ* text)
+	internal unsafe static void BeginString(OutputDevice* self, GraphicsState* state, NativeString* text)
 	{
 	}
 
-	internal unsafe static void EndString(p* self, ᜭ* state)
+	internal unsafe static void EndString(OutputDevice* self, GraphicsState* state)
 	{
 	}
 
-	internal unsafe static void DrawChar(p* self, ᜭ* state, double x, double y, double dx, double dy, double originX, double originY, uint code, int byteCount, uint* unicode, int unicodeLength)
+	internal unsafe static void DrawChar(OutputDevice* self, GraphicsState* state, double x, double y, double dx, double dy, double originX, double originY, uint code, int byteCount, uint* unicode, int unicodeLength)
 	{
 	}
 
-	internal unsafe static void DrawText(p* self, ᜭ* state, ᜧ* text)
+	internal unsafe static void DrawText(OutputDevice* self, GraphicsState* state, NativeString* text)
 	{
 	}
 
-	internal unsafe static void EndType3Char(p* self, ᜭ* state)
+	internal unsafe static void EndType3Char(OutputDevice* self, GraphicsState* state)
 	{
 	}
 
-	internal unsafe static void ClipToStrokePath(p* self, ᜭ* state)
+	internal unsafe static void ClipToStrokePath(OutputDevice* self, GraphicsState* state)
 	{
 	}
 
-	internal unsafe static void Type3D0(p* self, ᜭ* state, double width, double height)
+	internal unsafe static void Type3D0(OutputDevice* self, GraphicsState* state, double width, double height)
 	{
 	}
 
-	internal unsafe static void Type3D1(p* self, ᜭ* state, double width, double height, double left, double bottom, double right, double top)
+	internal unsafe static void Type3D1(OutputDevice* self, GraphicsState* state, double width, double height, double left, double bottom, double right, double top)
 	{
 	}
 
-	internal unsafe static void ApplyOption(p* self, t option)
+	internal unsafe static void ApplyOption(OutputDevice* self, t option)
 	{
 	}
 
-	internal unsafe static void DrawPostScriptObject(p* self, ᜩ* firstStream, ᜩ* secondStream)
+	internal unsafe static void DrawPostScriptObject(OutputDevice* self, PdfStream* firstStream, PdfStream* secondStream)
 	{
 	}
 
-	internal unsafe static void DrawImageMask(p* self, ᜭ* state, double* reference, u* stream, int width, int height, int invert)
+	internal unsafe static void DrawImageMask(OutputDevice* self, GraphicsState* state, double* reference, u* stream, int width, int height, int invert)
 	{
 	}
 
-	internal unsafe static void EndTextObject(p* self, ᜭ* state)
+	internal unsafe static void EndTextObject(OutputDevice* self, GraphicsState* state)
 	{
 	}
 
-	internal unsafe static void BeginOpi(p* self, ᜭ* state, double* dictionary)
+	internal unsafe static void BeginOpi(OutputDevice* self, GraphicsState* state, double* dictionary)
 	{
 	}
 
-	internal unsafe static void SetSoftMask(p* self, ᜭ* state, double* boundingBox, int alpha, v* transferFunction, w* backdropColor)
+	internal unsafe static void SetSoftMask(OutputDevice* self, GraphicsState* state, double* boundingBox, int alpha, Function* transferFunction, Color* backdropColor)
 	{
 	}
 
-	internal unsafe static void ClearSoftMask(p* self, ᜭ* state)
+	internal unsafe static void ClearSoftMask(OutputDevice* self, GraphicsState* state)
 	{
 	}
 
-	internal unsafe static void ProcessLink(p* self, ch* link, ᜯ* catalog)
+	internal unsafe static void ProcessLink(OutputDevice* self, Link* link, Catalog* catalog)
 	{
 	}
 
-	internal unsafe static int GetVectorAntialias(p* self)
+	internal unsafe static int GetVectorAntialias(OutputDevice* self)
 	{
 		return 0;
 	}
 
-	internal unsafe static void SetVectorAntialias(p* self, int enabled)
+	internal unsafe static void SetVectorAntialias(OutputDevice* self, int enabled)
 	{
 	}
 
-	internal unsafe static StreamKind GetStreamKind(ᠿ* self)
+	internal unsafe static StreamKind GetStreamKind(Jbig2Stream* self)
 	{
 		return StreamKind.Jbig2;
 	}
 
-	internal unsafe static FunctionType GetFunctionType(ᡄ* self)
+	internal unsafe static FunctionType GetFunctionType(SampledFunction* self)
 	{
 		return FunctionType.Sampled;
 	}
 
-	internal unsafe static ᡄ* Copy(ᡄ* self)
+	internal unsafe static SampledFunction* Copy(SampledFunction* self)
 	{
 		bool flag = false;
-		ᡄ* ptr = (ᡄ*)Allocate(40uL);
-		ᡄ* result = null;
+		SampledFunction* ptr = (SampledFunction*)Allocate(40uL);
+		SampledFunction* result = null;
 		try
 		{
 			if (ptr != null)
@@ -1442,73 +1443,73 @@ internal partial class Module1
 		return result;
 	}
 
-	internal unsafe static FunctionType GetFunctionType(ᡆ* self)
+	internal unsafe static FunctionType GetFunctionType(ExponentialFunction* self)
 	{
 		return FunctionType.Exponential;
 	}
 
-	internal unsafe static FunctionType GetFunctionType(ᡇ* self)
+	internal unsafe static FunctionType GetFunctionType(StitchingFunction* self)
 	{
 		return FunctionType.Stitching;
 	}
 
-	internal unsafe static FunctionType GetFunctionType(ᡈ* self)
+	internal unsafe static FunctionType GetFunctionType(PostScriptFunction* self)
 	{
 		return FunctionType.PostScript;
 	}
 
-	internal unsafe static ᜧ* GetPostScriptFilter(ᠿ* self, int level, sbyte* indent)
+	internal unsafe static NativeString* GetPostScriptFilter(Jbig2Stream* self, int level, sbyte* indent)
 	{
 		return null;
 	}
 
-	internal unsafe static StreamKind GetStreamKind(ᡝ* self)
+	internal unsafe static StreamKind GetStreamKind(JpxStream* self)
 	{
 		return StreamKind.Jpx;
 	}
 
-	internal unsafe static ᜧ* GetPostScriptFilter(ᡝ* self, int level, sbyte* indent)
+	internal unsafe static NativeString* GetPostScriptFilter(JpxStream* self, int level, sbyte* indent)
 	{
 		return null;
 	}
 
-	internal unsafe static ᜦ* InitError(ᜦ* obj)
+	internal unsafe static PdfObject* InitError(PdfObject* obj)
 	{
 		*(int*)obj = 11;
 		return obj;
 	}
 
-	internal unsafe static ActionKind GetActionKind(cb* self)
+	internal unsafe static ActionKind GetActionKind(GoToAction* self)
 	{
 		return ActionKind.GoTo;
 	}
 
-	internal unsafe static ActionKind GetActionKind(cc* self)
+	internal unsafe static ActionKind GetActionKind(GoToRemoteAction* self)
 	{
 		return ActionKind.GoToRemote;
 	}
 
-	internal unsafe static ActionKind GetActionKind(ci* self)
+	internal unsafe static ActionKind GetActionKind(LaunchAction* self)
 	{
 		return ActionKind.Launch;
 	}
 
-	internal unsafe static ActionKind GetActionKind(cg* self)
+	internal unsafe static ActionKind GetActionKind(UriAction* self)
 	{
 		return ActionKind.Uri;
 	}
 
-	internal unsafe static ActionKind GetActionKind(ca* self)
+	internal unsafe static ActionKind GetActionKind(NamedAction* self)
 	{
 		return ActionKind.Named;
 	}
 
-	internal unsafe static ActionKind GetActionKind(bz* self)
+	internal unsafe static ActionKind GetActionKind(MovieAction* self)
 	{
 		return ActionKind.Movie;
 	}
 
-	internal unsafe static ActionKind GetActionKind(cd* self)
+	internal unsafe static ActionKind GetActionKind(JavaScriptAction* self)
 	{
 		return ActionKind.JavaScript;
 	}
@@ -1531,7 +1532,7 @@ internal partial class Module1
 	/// <summary>
 	/// Returning 0 means the Type 3 character is not taken over by this output.
 	/// </summary>
-	internal unsafe static int BeginType3Char(p* self, ᜭ* state, double x, double y, double dx, double dy, uint code, uint* unicode, int unicodeLength)
+	internal unsafe static int BeginType3Char(OutputDevice* self, GraphicsState* state, double x, double y, double dx, double dy, uint code, uint* unicode, int unicodeLength)
 	{
 		return 0;
 	}
@@ -1541,7 +1542,7 @@ internal partial class Module1
 		return null;
 	}
 
-	internal unsafe static ᜩ* GetNextStream(ᜩ* self)
+	internal unsafe static PdfStream* GetNextStream(PdfStream* self)
 	{
 		return null;
 	}
@@ -1562,12 +1563,12 @@ internal partial class Module1
 		return self;
 	}
 
-	internal unsafe static ᜩ* AsStream(ᝄ* self)
+	internal unsafe static PdfStream* AsStream(ᝄ* self)
 	{
-		return (ᜩ*)self;
+		return (PdfStream*)self;
 	}
 
-	internal unsafe static ᜧ* GetName(ᝄ* self)
+	internal unsafe static NativeString* GetName(ᝄ* self)
 	{
 		return null;
 	}
@@ -1581,78 +1582,78 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static StreamKind GetStreamKind(ᝁ* self)
+	internal unsafe static StreamKind GetStreamKind(AsciiHexStream* self)
 	{
 		return StreamKind.AsciiHex;
 	}
 
-	internal unsafe static StreamKind GetStreamKind(ᝰ* self)
+	internal unsafe static StreamKind GetStreamKind(Ascii85Stream* self)
 	{
 		return StreamKind.Ascii85;
 	}
 
-	internal unsafe static StreamKind GetStreamKind(ᝐ* self)
+	internal unsafe static StreamKind GetStreamKind(LzwStream* self)
 	{
 		return StreamKind.Lzw;
 	}
 
-	internal unsafe static StreamKind GetStreamKind(ab* self)
+	internal unsafe static StreamKind GetStreamKind(RunLengthStream* self)
 	{
 		return StreamKind.RunLength;
 	}
 
-	internal unsafe static StreamKind GetStreamKind(ᝤ* self)
+	internal unsafe static StreamKind GetStreamKind(CcittFaxStream* self)
 	{
 		return StreamKind.CcittFax;
 	}
 
-	internal unsafe static StreamKind GetStreamKind(ᝉ* self)
+	internal unsafe static StreamKind GetStreamKind(DctStream* self)
 	{
 		return StreamKind.Dct;
 	}
 
-	internal unsafe static StreamKind GetStreamKind(ᝩ* self)
+	internal unsafe static StreamKind GetStreamKind(FlateStream* self)
 	{
 		return StreamKind.Flate;
 	}
 
-	internal unsafe static StreamKind GetStreamKind(ᝋ* self)
+	internal unsafe static StreamKind GetStreamKind(EmptyStream* self)
 	{
 		return StreamKind.Weird;
 	}
 
-	internal unsafe static void Reset(ᝋ* self)
+	internal unsafe static void Reset(EmptyStream* self)
 	{
 	}
 
 	/// <summary>
 	/// This stream is always empty, so reads and peeks return -1 to signal end of data.
 	/// </summary>
-	internal unsafe static int ReadChar(ᝋ* self)
+	internal unsafe static int ReadChar(EmptyStream* self)
 	{
 		return -1;
 	}
 
-	internal unsafe static int PeekChar(ᝋ* self)
+	internal unsafe static int PeekChar(EmptyStream* self)
 	{
 		return -1;
 	}
 
-	internal unsafe static ᜧ* GetPostScriptFilter(ᝋ* self, int level, sbyte* indent)
+	internal unsafe static NativeString* GetPostScriptFilter(EmptyStream* self, int level, sbyte* indent)
 	{
 		return null;
 	}
 
-	internal unsafe static int IsBinary(ᝋ* self, int last)
+	internal unsafe static int IsBinary(EmptyStream* self, int last)
 	{
 		return 0;
 	}
 
-	internal unsafe static void Close(ᜩ* self)
+	internal unsafe static void Close(PdfStream* self)
 	{
 	}
 
-	internal unsafe static int ReadChar(ᜩ* self)
+	internal unsafe static int ReadChar(PdfStream* self)
 	{
 		return -1;
 	}
@@ -1665,7 +1666,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static ᜩ* MakeSubStream(ap* self, uint start, int limited, uint length, ᜦ* dictionary)
+	internal unsafe static PdfStream* MakeSubStream(ap* self, uint start, int limited, uint length, PdfObject* dictionary)
 	{
 		return null;
 	}
@@ -1688,7 +1689,7 @@ internal partial class Module1
 	/// magnitudes are coded. A value whose top bit is clear is negative, so with bitCount 3, bits
 	/// 010 (2) become 2 + 1 - 8 = -5, while 110 (6) stays 6.
 	/// </summary>
-	internal unsafe static int ReadSignedBits(ᝉ* self, int bitCount)
+	internal unsafe static int ReadSignedBits(DctStream* self, int bitCount)
 	{
 		int value = 0;
 		int count = 0;
@@ -1721,24 +1722,24 @@ internal partial class Module1
 	/// Returns 1 so that page coordinates are flipped with y growing downward, which text layout
 	/// expects.
 	/// </summary>
-	internal unsafe static int UpsideDown(ភ* self)
+	internal unsafe static int UpsideDown(TextOutputDevice* self)
 	{
 		return 1;
 	}
 
-	internal unsafe static int UseDrawChar(ភ* self)
+	internal unsafe static int UseDrawChar(TextOutputDevice* self)
 	{
 		// Returns 1 so that each glyph arrives through DrawChar with its position and Unicode
 		// values.
 		return 1;
 	}
 
-	internal unsafe static int InterpretType3Chars(ភ* self)
+	internal unsafe static int InterpretType3Chars(TextOutputDevice* self)
 	{
 		return 0;
 	}
 
-	internal unsafe static int NeedNonText(ភ* self)
+	internal unsafe static int NeedNonText(TextOutputDevice* self)
 	{
 		return 0;
 	}
@@ -1746,7 +1747,7 @@ internal partial class Module1
 	/// <summary>
 	/// Orders blocks by ᜁ first and falls back to ᜂ only on a tie.
 	/// </summary>
-	internal unsafe static int CompareBlocks(ស* first, ស* second)
+	internal unsafe static int CompareBlocks(Block* first, Block* second)
 	{
 		int num = ᜁ(first, second);
 		if (num != 0)
@@ -1763,8 +1764,8 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static int CompareBlockPointers(void* first, void* second)
 	{
-		ស* left = (ស*)(*(long*)first);
-		ស* right = (ស*)(*(long*)second);
+		Block* left = (Block*)(*(long*)first);
+		Block* right = (Block*)(*(long*)second);
 		int result = ᜂ(left, right);
 		if (result != 0)
 		{
@@ -1774,18 +1775,18 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Adapts an untyped output callback to the byte appender of x.
+	/// Adapts an untyped output callback to the byte appender of ByteBuffer.
 	/// </summary>
 	internal unsafe static void AppendBytes(void* self, sbyte* data, int length)
 	{
-		ᜀ((x*)self, (byte*)data, length);
+		ᜀ((ByteBuffer*)self, (byte*)data, length);
 	}
 
-	internal unsafe static void BeginActualText(ភ* self, ᜭ* state, ᜧ* text)
+	internal unsafe static void BeginActualText(TextOutputDevice* self, GraphicsState* state, NativeString* text)
 	{
 	}
 
-	internal unsafe static void EndActualText(ភ* self, ᜭ* state)
+	internal unsafe static void EndActualText(TextOutputDevice* self, GraphicsState* state)
 	{
 	}
 }
