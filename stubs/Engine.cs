@@ -122,45 +122,45 @@ namespace ralnorio
 
 internal partial class Module1
 {
-	internal unsafe static void ᜁ(o* self)
+	internal unsafe static void TearDown(o* self)
 	{
 	}
 
-	internal unsafe static void ᜁ(bc* self)
+	internal unsafe static void TearDown(bc* self)
 	{
 	}
 
-	internal unsafe static void ᜀ(y* self)
+	internal unsafe static void TearDown(y* self)
 	{
 	}
 
-	internal unsafe static z* ᜁ(z* self)
+	internal unsafe static z* Construct(z* self)
 	{
 		return self;
 	}
 
 	// The copy constructor of each type that Module1's Copy helpers copy.
-	internal unsafe static T* ᜀ<T>(T* self, T* other) where T : unmanaged
+	internal unsafe static T* CopyConstruct<T>(T* self, T* other) where T : unmanaged
 	{
 		*self = *other;
 		return self;
 	}
 
-	internal unsafe static SampledFunction* ᜀ(SampledFunction* self, uint flags, SampledFunction* other)
+	internal unsafe static SampledFunction* CopyConstruct(SampledFunction* self, uint flags, SampledFunction* other)
 	{
 		*self = *other;
 		return self;
 	}
 
-	internal unsafe static void ᜀ(ByteBuffer* self, byte* data, int length)
+	internal unsafe static void Append(ByteBuffer* self, byte* data, int length)
 	{
 	}
 
-	internal unsafe static void ᜂ(Interpreter* self)
+	internal unsafe static void SaveState(Interpreter* self)
 	{
 	}
 
-	internal unsafe static void ᜄ(Interpreter* self)
+	internal unsafe static void RestoreState(Interpreter* self)
 	{
 	}
 
@@ -174,7 +174,7 @@ internal partial class Module1
 		return 0;
 	}
 
-	internal unsafe static int ᜊ(DctStream* self)
+	internal unsafe static int ReadBit(DctStream* self)
 	{
 		return -1;
 	}

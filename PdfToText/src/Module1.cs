@@ -249,7 +249,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void* Destroy(o* self, uint flags)
 	{
-		ᜁ(self);
+		TearDown(self);
 		if ((flags & 1) != 0)
 		{
 			Delete(self);
@@ -259,7 +259,7 @@ internal partial class Module1
 
 	internal unsafe static void* Destroy(bc* self, uint flags)
 	{
-		ᜁ(self);
+		TearDown(self);
 		if ((flags & 1) != 0)
 		{
 			Delete(self);
@@ -470,14 +470,14 @@ internal partial class Module1
 	internal unsafe static Function* Copy(z* self)
 	{
 		bool flag = false;
-		// This size must match the size of the z layout that ᜁ initialises.
+		// This size must match the size of the z layout that Construct initialises.
 		z* ptr = (z*)Allocate(1048uL);
 		z* result = null;
 		try
 		{
 			if (ptr != null)
 			{
-				result = ᜁ(ptr);
+				result = Construct(ptr);
 				flag = true;
 			}
 			else
@@ -518,7 +518,7 @@ internal partial class Module1
 		{
 			if (ptr != null)
 			{
-				result = ᜀ(ptr, self);
+				result = CopyConstruct(ptr, self);
 				flag = true;
 			}
 			else
@@ -556,7 +556,7 @@ internal partial class Module1
 		{
 			if (ptr != null)
 			{
-				result = ᜀ(ptr, self);
+				result = CopyConstruct(ptr, self);
 				flag = true;
 			}
 			else
@@ -589,7 +589,7 @@ internal partial class Module1
 		{
 			if (ptr != null)
 			{
-				result = ᜀ(ptr, self);
+				result = CopyConstruct(ptr, self);
 				flag = true;
 			}
 			else
@@ -664,7 +664,7 @@ internal partial class Module1
 
 	internal unsafe static void SaveOperator(Interpreter* self, PdfObject* arguments, int argumentCount)
 	{
-		ᜂ(self);
+		SaveState(self);
 	}
 
 	internal unsafe static void SkipOperator1(Interpreter* self, PdfObject* arguments, int argumentCount)
@@ -673,12 +673,12 @@ internal partial class Module1
 
 	internal unsafe static void RestoreOperator(Interpreter* self, PdfObject* arguments, int argumentCount)
 	{
-		ᜄ(self);
+		RestoreState(self);
 	}
 
 	internal unsafe static void* Destroy(y* self, uint flags)
 	{
-		ᜀ(self);
+		TearDown(self);
 		if ((flags & 1) != 0)
 		{
 			Delete(self);
@@ -867,7 +867,7 @@ internal partial class Module1
 		{
 			if (ptr != null)
 			{
-				result = ᜀ(ptr, self);
+				result = CopyConstruct(ptr, self);
 				flag = true;
 			}
 			else
@@ -954,7 +954,7 @@ internal partial class Module1
 		{
 			if (ptr != null)
 			{
-				result = ᜀ(ptr, self);
+				result = CopyConstruct(ptr, self);
 				flag = true;
 			}
 			else
@@ -982,7 +982,7 @@ internal partial class Module1
 		{
 			if (ptr != null)
 			{
-				result = ᜀ(ptr, self);
+				result = CopyConstruct(ptr, self);
 				flag = true;
 			}
 			else
@@ -1010,7 +1010,7 @@ internal partial class Module1
 		{
 			if (ptr != null)
 			{
-				result = ᜀ(ptr, self);
+				result = CopyConstruct(ptr, self);
 				flag = true;
 			}
 			else
@@ -1038,7 +1038,7 @@ internal partial class Module1
 		{
 			if (ptr != null)
 			{
-				result = ᜀ(ptr, self);
+				result = CopyConstruct(ptr, self);
 				flag = true;
 			}
 			else
@@ -1066,7 +1066,7 @@ internal partial class Module1
 		{
 			if (ptr != null)
 			{
-				result = ᜀ(ptr, self);
+				result = CopyConstruct(ptr, self);
 				flag = true;
 			}
 			else
@@ -1424,7 +1424,7 @@ internal partial class Module1
 		{
 			if (ptr != null)
 			{
-				result = ᜀ(ptr, 0u, self);
+				result = CopyConstruct(ptr, 0u, self);
 				flag = true;
 			}
 			else
@@ -1697,7 +1697,7 @@ internal partial class Module1
 		{
 			do
 			{
-				int bit = ᜊ(self);
+				int bit = ReadBit(self);
 				if (bit == -1)
 				{
 					// A read past the end of the data returns 9999, which no valid coefficient can
@@ -1779,7 +1779,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void AppendBytes(void* self, sbyte* data, int length)
 	{
-		ᜀ((ByteBuffer*)self, (byte*)data, length);
+		Append((ByteBuffer*)self, (byte*)data, length);
 	}
 
 	internal unsafe static void BeginActualText(TextOutputDevice* self, GraphicsState* state, NativeString* text)
