@@ -301,7 +301,7 @@ internal partial class Module1
 	internal unsafe static int IsNumber(PdfObject* obj)
 	{
 		// Kind 1 is an integer and kind 2 is a real, so both count as numbers.
-		return ((*(int*)obj == 1 || *(int*)obj == 2) ? true : false) ? 1 : 0;
+		return (*(int*)obj == 1 || *(int*)obj == 2) ? 1 : 0;
 	}
 
 	internal unsafe static int IsName(PdfObject* obj)
@@ -433,8 +433,8 @@ internal partial class Module1
 	/// </summary>
 	internal static uint Md5RoundF(uint a, uint b, uint c, uint d, uint word, uint shift, uint constant)
 	{
-		uint num = (~b & d | b & c) + a + word + constant;
-		return ((num >> (int)(32 - shift)) | (num << (int)shift)) + b;
+		uint sum = (~b & d | b & c) + a + word + constant;
+		return ((sum >> (int)(32 - shift)) | (sum << (int)shift)) + b;
 	}
 
 	/// <summary>
@@ -443,8 +443,8 @@ internal partial class Module1
 	/// </summary>
 	internal static uint Md5RoundG(uint a, uint b, uint c, uint d, uint word, uint shift, uint constant)
 	{
-		uint num = (~d & c | b & d) + a + word + constant;
-		return ((num >> (int)(32u - shift)) | (num << (int)shift)) + b;
+		uint sum = (~d & c | b & d) + a + word + constant;
+		return ((sum >> (int)(32u - shift)) | (sum << (int)shift)) + b;
 	}
 
 	/// <summary>
@@ -452,24 +452,24 @@ internal partial class Module1
 	/// </summary>
 	internal static uint Md5RoundH(uint a, uint b, uint c, uint d, uint word, uint shift, uint constant)
 	{
-		uint num = (b ^ c ^ d) + a + word + constant;
-		return ((num >> (int)(32u - shift)) | (num << (int)shift)) + b;
+		uint sum = (b ^ c ^ d) + a + word + constant;
+		return ((sum >> (int)(32u - shift)) | (sum << (int)shift)) + b;
 	}
 
 	internal static uint Md5RoundI(uint a, uint b, uint c, uint d, uint word, uint shift, uint constant)
 	{
-		uint num = ((~d | b) ^ c) + a + word + constant;
-		return ((num >> (int)(32u - shift)) | (num << (int)shift)) + b;
+		uint sum = ((~d | b) ^ c) + a + word + constant;
+		return ((sum >> (int)(32u - shift)) | (sum << (int)shift)) + b;
 	}
 
 	/// <summary>
 	/// These copy helpers allocate a fixed-size block, construct into it, and return null if the
-	/// allocation failed. The flag is set only after construction completes, so the finally block
-	/// deletes the memory only when the constructor throws.
+	/// allocation failed. The constructed flag is set only after construction completes, so the
+	/// finally block deletes the memory only when the constructor throws.
 	/// </summary>
 	internal unsafe static Function* Copy(z* self)
 	{
-		bool flag = false;
+		bool constructed = false;
 		// This size must match the size of the z layout that Construct initialises.
 		z* ptr = (z*)Allocate(1048uL);
 		z* result = null;
@@ -478,17 +478,17 @@ internal partial class Module1
 			if (ptr != null)
 			{
 				result = Construct(ptr);
-				flag = true;
+				constructed = true;
 			}
 			else
 			{
 				result = null;
-				flag = true;
+				constructed = true;
 			}
 		}
 		finally
 		{
-			if (!flag)
+			if (!constructed)
 			{
 				Delete(ptr);
 			}
@@ -511,7 +511,7 @@ internal partial class Module1
 
 	internal unsafe static Function* Copy(ᝀ* self)
 	{
-		bool flag = false;
+		bool constructed = false;
 		ᝀ* ptr = (ᝀ*)Allocate(2616uL);
 		ᝀ* result = null;
 		try
@@ -519,17 +519,17 @@ internal partial class Module1
 			if (ptr != null)
 			{
 				result = CopyConstruct(ptr, self);
-				flag = true;
+				constructed = true;
 			}
 			else
 			{
 				result = null;
-				flag = true;
+				constructed = true;
 			}
 		}
 		finally
 		{
-			if (!flag)
+			if (!constructed)
 			{
 				Delete(ptr);
 			}
@@ -549,7 +549,7 @@ internal partial class Module1
 
 	internal unsafe static Function* Copy(ᝅ* self)
 	{
-		bool flag = false;
+		bool constructed = false;
 		ᝅ* ptr = (ᝅ*)Allocate(1096uL);
 		ᝅ* result = null;
 		try
@@ -557,17 +557,17 @@ internal partial class Module1
 			if (ptr != null)
 			{
 				result = CopyConstruct(ptr, self);
-				flag = true;
+				constructed = true;
 			}
 			else
 			{
 				result = null;
-				flag = true;
+				constructed = true;
 			}
 		}
 		finally
 		{
-			if (!flag)
+			if (!constructed)
 			{
 				Delete(ptr);
 			}
@@ -582,7 +582,7 @@ internal partial class Module1
 
 	internal unsafe static Function* Copy(ᝍ* self)
 	{
-		bool flag = false;
+		bool constructed = false;
 		ᝍ* ptr = (ᝍ*)Allocate(1072uL);
 		ᝍ* result = null;
 		try
@@ -590,17 +590,17 @@ internal partial class Module1
 			if (ptr != null)
 			{
 				result = CopyConstruct(ptr, self);
-				flag = true;
+				constructed = true;
 			}
 			else
 			{
 				result = null;
-				flag = true;
+				constructed = true;
 			}
 		}
 		finally
 		{
-			if (!flag)
+			if (!constructed)
 			{
 				Delete(ptr);
 			}
@@ -635,7 +635,7 @@ internal partial class Module1
 			result = ((*(int*)obj == 1) ? 1 : 0);
 			break;
 		case ArgumentKind.I3:
-			result = (((*(int*)obj == 1 || *(int*)obj == 2) ? true : false) ? 1 : 0);
+			result = ((*(int*)obj == 1 || *(int*)obj == 2) ? 1 : 0);
 			break;
 		case ArgumentKind.I4:
 			result = ((*(int*)obj == 3) ? 1 : 0);
@@ -647,7 +647,7 @@ internal partial class Module1
 			result = ((*(int*)obj == 6) ? 1 : 0);
 			break;
 		case ArgumentKind.I7:
-			result = (((*(int*)obj == 7 || *(int*)obj == 4) ? true : false) ? 1 : 0);
+			result = ((*(int*)obj == 7 || *(int*)obj == 4) ? 1 : 0);
 			break;
 		case ArgumentKind.I8:
 			result = ((*(int*)obj == 1 || *(int*)obj == 2 || *(int*)obj == 4) ? 1 : 0);
@@ -860,7 +860,7 @@ internal partial class Module1
 
 	internal unsafe static ᜫ* Copy(ᜫ* self)
 	{
-		bool flag = false;
+		bool constructed = false;
 		ᜫ* ptr = (ᜫ*)Allocate(40uL);
 		ᜫ* result = null;
 		try
@@ -868,17 +868,17 @@ internal partial class Module1
 			if (ptr != null)
 			{
 				result = CopyConstruct(ptr, self);
-				flag = true;
+				constructed = true;
 			}
 			else
 			{
 				result = null;
-				flag = true;
+				constructed = true;
 			}
 		}
 		finally
 		{
-			if (!flag)
+			if (!constructed)
 			{
 				Delete(ptr);
 			}
@@ -892,8 +892,8 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void GetGray(DeviceGrayColorSpace* self, Color* color, int* gray)
 	{
-		int num = *(int*)color;
-		*gray = ((num >= 0) ? ((num <= 65536) ? num : 65536) : 0);
+		int value = *(int*)color;
+		*gray = ((value >= 0) ? ((value <= 65536) ? value : 65536) : 0);
 	}
 
 	internal unsafe static void GetDefaultColor(DeviceGrayColorSpace* self, Color* color)
@@ -903,8 +903,8 @@ internal partial class Module1
 
 	internal unsafe static void GetGray(CalGrayColorSpace* self, Color* color, int* gray)
 	{
-		int num = *(int*)color;
-		*gray = ((num >= 0) ? ((num <= 65536) ? num : 65536) : 0);
+		int value = *(int*)color;
+		*gray = ((value >= 0) ? ((value <= 65536) ? value : 65536) : 0);
 	}
 
 	internal unsafe static void GetDefaultColor(CalGrayColorSpace* self, Color* color)
@@ -947,7 +947,7 @@ internal partial class Module1
 
 	internal unsafe static Shading* Copy(AxialShading* self)
 	{
-		bool flag = false;
+		bool constructed = false;
 		AxialShading* ptr = (AxialShading*)Allocate(544uL);
 		AxialShading* result = null;
 		try
@@ -955,17 +955,17 @@ internal partial class Module1
 			if (ptr != null)
 			{
 				result = CopyConstruct(ptr, self);
-				flag = true;
+				constructed = true;
 			}
 			else
 			{
 				result = null;
-				flag = true;
+				constructed = true;
 			}
 		}
 		finally
 		{
-			if (!flag)
+			if (!constructed)
 			{
 				Delete(ptr);
 			}
@@ -975,7 +975,7 @@ internal partial class Module1
 
 	internal unsafe static Shading* Copy(RadialShading* self)
 	{
-		bool flag = false;
+		bool constructed = false;
 		RadialShading* ptr = (RadialShading*)Allocate(520uL);
 		RadialShading* result = null;
 		try
@@ -983,17 +983,17 @@ internal partial class Module1
 			if (ptr != null)
 			{
 				result = CopyConstruct(ptr, self);
-				flag = true;
+				constructed = true;
 			}
 			else
 			{
 				result = null;
-				flag = true;
+				constructed = true;
 			}
 		}
 		finally
 		{
-			if (!flag)
+			if (!constructed)
 			{
 				Delete(ptr);
 			}
@@ -1003,7 +1003,7 @@ internal partial class Module1
 
 	internal unsafe static Shading* Copy(FunctionShading* self)
 	{
-		bool flag = false;
+		bool constructed = false;
 		FunctionShading* ptr = (FunctionShading*)Allocate(536uL);
 		FunctionShading* result = null;
 		try
@@ -1011,17 +1011,17 @@ internal partial class Module1
 			if (ptr != null)
 			{
 				result = CopyConstruct(ptr, self);
-				flag = true;
+				constructed = true;
 			}
 			else
 			{
 				result = null;
-				flag = true;
+				constructed = true;
 			}
 		}
 		finally
 		{
-			if (!flag)
+			if (!constructed)
 			{
 				Delete(ptr);
 			}
@@ -1031,7 +1031,7 @@ internal partial class Module1
 
 	internal unsafe static Shading* Copy(ᝈ* self)
 	{
-		bool flag = false;
+		bool constructed = false;
 		ᝈ* ptr = (ᝈ*)Allocate(496uL);
 		ᝈ* result = null;
 		try
@@ -1039,17 +1039,17 @@ internal partial class Module1
 			if (ptr != null)
 			{
 				result = CopyConstruct(ptr, self);
-				flag = true;
+				constructed = true;
 			}
 			else
 			{
 				result = null;
-				flag = true;
+				constructed = true;
 			}
 		}
 		finally
 		{
-			if (!flag)
+			if (!constructed)
 			{
 				Delete(ptr);
 			}
@@ -1059,7 +1059,7 @@ internal partial class Module1
 
 	internal unsafe static Shading* Copy(ᝠ* self)
 	{
-		bool flag = false;
+		bool constructed = false;
 		ᝠ* ptr = (ᝠ*)Allocate(480uL);
 		ᝠ* result = null;
 		try
@@ -1067,17 +1067,17 @@ internal partial class Module1
 			if (ptr != null)
 			{
 				result = CopyConstruct(ptr, self);
-				flag = true;
+				constructed = true;
 			}
 			else
 			{
 				result = null;
-				flag = true;
+				constructed = true;
 			}
 		}
 		finally
 		{
-			if (!flag)
+			if (!constructed)
 			{
 				Delete(ptr);
 			}
@@ -1093,16 +1093,16 @@ internal partial class Module1
 	internal static double IntegerPower(double value, int exponent)
 	{
 		// The magnitude is taken as uint so that the loop only ever sees a non-negative count.
-		uint num = (uint)((exponent >= 0) ? exponent : (-exponent));
+		uint magnitude = (uint)((exponent >= 0) ? exponent : (-exponent));
 		double product = 1.0;
 		while (true)
 		{
-			if ((num & 1) != 0)
+			if ((magnitude & 1) != 0)
 			{
 				product *= value;
 			}
-			num >>= 1;
-			if (num == 0)
+			magnitude >>= 1;
+			if (magnitude == 0)
 			{
 				break;
 			}
@@ -1417,7 +1417,7 @@ internal partial class Module1
 
 	internal unsafe static SampledFunction* Copy(SampledFunction* self)
 	{
-		bool flag = false;
+		bool constructed = false;
 		SampledFunction* ptr = (SampledFunction*)Allocate(40uL);
 		SampledFunction* result = null;
 		try
@@ -1425,17 +1425,17 @@ internal partial class Module1
 			if (ptr != null)
 			{
 				result = CopyConstruct(ptr, 0u, self);
-				flag = true;
+				constructed = true;
 			}
 			else
 			{
 				result = null;
-				flag = true;
+				constructed = true;
 			}
 		}
 		finally
 		{
-			if (!flag)
+			if (!constructed)
 			{
 				Delete(ptr);
 			}
@@ -1749,10 +1749,10 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static int CompareBlocks(Block* first, Block* second)
 	{
-		int num = ᜁ(first, second);
-		if (num != 0)
+		int result = ᜁ(first, second);
+		if (result != 0)
 		{
-			return num;
+			return result;
 		}
 		return ᜂ(first, second);
 	}
