@@ -82,7 +82,7 @@ namespace pdftotextcmd
             // "docs\report.html" with /html. The output file is overwritten when it already
             // exists.
             string txtPath = Path.Combine(Path.GetDirectoryName(pdfPath), Path.GetFileNameWithoutExtension(pdfPath));
-            if (exportingToHtml == true)
+            if (exportingToHtml)
                 txtPath += ".html";
             else
                 txtPath += ".txt";
@@ -121,7 +121,7 @@ namespace pdftotextcmd
         {
             Console.WriteLine("Usage: pdftotextcmd.exe /pdf:source_pdf_file [/layout:reading|original] [/pagebreaks] [/html] [/userpswd:user_password]");
 
-            Console.WriteLine(String.Format("Example: pdftotextcmd.exe /pdf:source_file.pdf"));
+            Console.WriteLine("Example: pdftotextcmd.exe /pdf:source_file.pdf");
         }
 
     }
