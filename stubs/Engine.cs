@@ -1,6 +1,6 @@
 // Plain stand-in for the rest of the PDF engine that Module1 belongs to. That engine is not
-// rebuilt: these are only the types and functions that Module1 names (../shared/engine-gaps.md),
-// as empty structs, enums with the members Module1 uses, and functions that do nothing real.
+// rebuilt: these are only the types and functions that Module1 names, as empty structs, enums
+// with the members Module1 uses, and functions that do nothing real.
 // PDF reading itself goes through PdfPig (PdfToText/src/PdfToTextConverter.cs).
 using ralnorio;
 
